@@ -10,8 +10,6 @@ using GMap.NET;
 using GMap.NET.WindowsForms;
 using GMap.NET.WindowsForms.Markers;
 using GMap.NET.MapProviders;
-using GMap.NET.Internals;
-using GMap.NET.WindowsForms.ToolTips;
 
 
 
@@ -88,8 +86,8 @@ namespace Door2Door
             // then drop-off.
             theCmd.CommandText = "SELECT COUNT(*) FROM transactions;";
             DBcount = (int)theCmd.ExecuteScalar();
-            if (DBcount > 20)
-                DBcount = 20;
+            if (DBcount > 10)
+                DBcount = 10;
             // Rows are read by ID from 1 up to DBcount, so this relies on IDs running from 1
             // without gaps.
             while (customer <= DBcount)
@@ -225,6 +223,9 @@ namespace Door2Door
 
         private void destinationClicked(object sender, EventArgs e)
         {
+            // Unchecking, and the check marks that Arrived and Clear Selections set, queue nothing.
+            if (!((CheckBox)sender).Checked || !((CheckBox)sender).Enabled)
+                return;
             // CheckedChanged fires on both check and uncheck. Only the first box that is checked
             // and still enabled is queued, and disabling it keeps it from being queued again.
             for (int i = 0; i < 20; ++i)
@@ -279,10 +280,15 @@ namespace Door2Door
                     if (destinationList[i].Enabled == false)
                     {
                         destinationList[i - 1].Enabled = false;
+                        destinationList[i - 1].Checked = true;
                         destinationList[i].Enabled = true;
+                        destinationList[i].Checked = false;
                     }
                     else
+                    {
                         destinationList[i - 1].Enabled = true;
+                        destinationList[i - 1].Checked = false;
+                    }
                 }
             }
             refresh_markers();
