@@ -145,7 +145,7 @@ namespace Door2Door
             PointLatLng returnObj = new PointLatLng();
      String url = 
       "http://maps.googleapis.com/maps/api/geocode/xml?address=" + 
-      Address + ",+CA&sensor=false";
+      Uri.EscapeDataString(Address) + "&sensor=false";
             WebResponse response = null;
             try
             {
@@ -166,8 +166,7 @@ namespace Door2Door
           MessageBox.Show(
                "Error: response status = '" + 
                statusNode.Current.Value + "'");
-          // A non-OK status returns (-1, -1). If the request throws, the caller gets the default
-          // (0, 0) point instead.
+          // A non-OK status returns (-1, -1), as does a request that throws.
           returnObj.Lat = -1;
           returnObj.Lng = -1;
           return returnObj;
@@ -201,7 +200,9 @@ namespace Door2Door
             }
             catch (Exception e)
             {
-      Console.WriteLine(e.Message);
+      MessageBox.Show(e.Message);
+      returnObj.Lat = -1;
+      returnObj.Lng = -1;
   }
             finally
             {
@@ -251,7 +252,9 @@ namespace Door2Door
         private void btn_Arrived_Click(object sender, EventArgs e)
         {
             int i;
-            int j = 0;
+            int j = 20;
+            if (routeList[0].Text == "")
+                return;
             // The arrived stop becomes the taxi's new position before the route shifts up by one
             // slot.
             Address = routeList[0].Text;
@@ -260,7 +263,7 @@ namespace Door2Door
                 routeList[i - 1].Text = routeList[i].Text;
             routeList[19].Text = "";
             // Only the first destination whose text matches is removed. If none matches, j stays
-            // 0.
+            // 20 and no destination moves.
             for (i = 0; i < 20; ++i)
                 if (destinationList[i].Text == Address)
                 {
@@ -339,7 +342,7 @@ namespace Door2Door
         /// </summary>
         public double Distance(PointLatLng pos1, PointLatLng pos2)
         {
-            double R = 6371; // Radius of the earth in km
+            double R = 3958.8; // Radius of the earth in miles
             double dLat = toRadian(pos2.Lat - pos1.Lat);
             double dLon = toRadian(pos2.Lng-pos1.Lng);
 
@@ -348,7 +351,7 @@ namespace Door2Door
                     Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
             // Rounding can push sqrt(a) just above 1, and Asin would then return NaN; clamping
             // keeps it in range. Points one degree of latitude apart give c ≈ 0.01745 and d ≈
-            // 111.2.
+            // 69.09.
             double c = 2 * Math.Asin(Math.Min(1, Math.Sqrt(a)));
             double d = R * c;
             return d;

@@ -45,6 +45,7 @@ namespace DoorToDoor.Tests
         private static readonly WebProxy geocoder = new WebProxy("http://127.0.0.1:8765");
         private readonly string dir = Path.Combine(Path.GetTempPath(), "door2door-" + Guid.NewGuid());
         private readonly List<Form> forms = new List<Form>();
+        private int messagesClosed;
 
         // A working directory like the program's: the database and the marker images.
         public JobTests()
@@ -62,15 +63,25 @@ namespace DoorToDoor.Tests
             Directory.Delete(dir, true);
         }
 
-        // The taxi's start address has no known ZIP, and its message box would wait forever:
-        // while the form is built, the geocoder is out of reach, so the taxi starts at (0, 0).
+        // The taxi's start address has no known ZIP: the geocoder's message box is closed, and
+        // the taxi starts at (-1, -1).
         private frm_MainMap Start()
         {
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
-            var form = new frm_MainMap();
             WebRequest.DefaultWebProxy = geocoder;
+            CloseNextMessage();
+            var form = new frm_MainMap();
             forms.Add(form);
             return form;
+        }
+
+        // Closes the next message box once its modal loop runs.
+        private void CloseNextMessage()
+        {
+            WhenShown<Form>(box =>
+            {
+                messagesClosed++;
+                box.BeginInvoke(new Action(box.Close));
+            });
         }
 
         private void AddCustomer(int id, string fromZip, string toZip)
@@ -201,12 +212,12 @@ namespace DoorToDoor.Tests
             form.CurrentPos = Point(43.0775, -89.3831);
 
             form.destinationList[1].Checked = true;
-            Assert.Equal("124.927742 miles", Field<Label>(form, "lb_DstTotal").Text);
+            Assert.Equal("77.627365 miles", Field<Label>(form, "lb_DstTotal").Text);
             form.destinationList[2].Checked = true;
 
             Assert.Equal(new[] { "1 Drop St Town WI 54901", "2 Pick St Town WI 54301", "" }, Texts(form.routeList.Take(3)));
             Assert.Equal(new[] { true, false, false, true }, form.destinationList.Take(4).Select(box => box.Enabled));
-            Assert.Equal("190.897859 miles", Field<Label>(form, "lb_DstTotal").Text);
+            Assert.Equal("118.619752 miles", Field<Label>(form, "lb_DstTotal").Text);
             Assert.Equal(3, Field<GMapControl>(form, "gM_Map").Overlays.Single().Markers.Count);
         }
 
@@ -277,19 +288,21 @@ namespace DoorToDoor.Tests
         }
 
         [Fact]
-        public void Distance_OneDegreeOfLatitudeIsAbout111Kilometres()
+        public void Distance_OneDegreeOfLatitudeIsAbout69Miles()
         {
-            Assert.Equal(111.19, Start().Distance(Point(43, -89), Point(44, -89)), 2);
+            Assert.Equal(69.09, Start().Distance(Point(43, -89), Point(44, -89)), 2);
         }
 
         [Fact]
-        public void GetLatLngFromAdd_GivesTheZipsPoint_OrZeroWhenUnreachable()
+        public void GetLatLngFromAdd_GivesTheZipsPoint_OrAMessageAndMinusOneWhenUnreachable()
         {
             frm_MainMap form = Start();
 
             Assert.Equal(Point(43.0775, -89.3831), form.GetLatLngFromAdd("10 State St Madison WI 53703"));
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
-            Assert.Equal(Point(0, 0), form.GetLatLngFromAdd("10 State St Madison WI 53703"));
+            CloseNextMessage();
+            Assert.Equal(Point(-1, -1), form.GetLatLngFromAdd("10 State St Madison WI 53703"));
+            Assert.Equal(2, messagesClosed);
         }
     }
 }
