@@ -189,10 +189,10 @@ namespace Door2Door
             locationNode.Current.Select("lat");
            while (latNode.MoveNext())
             returnObj.Lat = Convert.ToDouble(latNode.Current.Value);
-           XPathNodeIterator lgnNode = 
+           XPathNodeIterator lngNode = 
             locationNode.Current.Select("lng");
-           while (lgnNode.MoveNext())
-            returnObj.Lng = Convert.ToDouble(lgnNode.Current.Value);
+           while (lngNode.MoveNext())
+            returnObj.Lng = Convert.ToDouble(lngNode.Current.Value);
           }
          }
         }
