@@ -40,7 +40,7 @@ namespace DoorToDoor.Tests
         }
     }
 
-    public class JobTests : IClassFixture<Geocoder>, IDisposable
+    public class MainMapTests : IClassFixture<Geocoder>, IDisposable
     {
         private static readonly WebProxy geocoder = new WebProxy("http://127.0.0.1:8765");
         private readonly string dir = Path.Combine(Path.GetTempPath(), "door2door-" + Guid.NewGuid());
@@ -48,7 +48,7 @@ namespace DoorToDoor.Tests
         private int messagesClosed;
 
         // A working directory like the program's: the database and the marker images.
-        public JobTests()
+        public MainMapTests()
         {
             Directory.CreateDirectory(dir);
             foreach (string file in new[] { "Door2Door.accdb", "marker.png", "bluemarker.png", "greenmarker.png" })
